@@ -1,5 +1,4 @@
 // Stand-in for the XML runtime's schema value types, written from what src/ calls.
-using System;
 using System.Globalization;
 
 namespace Altova.Types

@@ -17,12 +17,14 @@ namespace Altova.Xml
 
 		#region Constructors
 		/// <summary>
-		/// A new element of its own, in a document of its own.
+		/// A new element of its own, in a document of its own, named as the type's elements are:
+		/// WorldLabelsType wraps WorldLabels.
 		/// </summary>
 		protected Node()
 		{
 			XmlDocument doc = new XmlDocument();
-			domNode = doc.AppendChild(doc.CreateElement(GetType().Name));
+			string name = GetType().Name;
+			domNode = doc.AppendChild(doc.CreateElement(name.EndsWith("Type") ? name[..^4] : name));
 		}
 
 		protected Node(XmlDocument doc)

@@ -135,6 +135,14 @@ public class LabelsTests
 		Assert.Equal("90", loaded.GetPlacenameAt(2).Orientation.ToString());
 		Assert.Equal("far", loaded.Category.DisplayRangeID.ToString());
 		Assert.Equal("peru", loaded.BoundaryRelation.BoundaryID.ToString());
+
+		WorldLabelsType created = new WorldLabelsType();
+		created.AddPlacename(NewPlacename("oslo", "Oslo"));
+		doc.Save(path, created);
+		XmlDocument saved = new XmlDocument();
+		saved.Load(path);
+		Assert.Equal("WorldLabels", saved.DocumentElement.Name);
+		Assert.Equal(new[] { "oslo" }, PlacenameIDs(Load(File.ReadAllText(path))));
 	}
 
 	[Fact]

@@ -730,7 +730,7 @@ namespace WorldLabels
 			/// </summary>
 			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() 
 			{
-				return (System.Collections.IEnumerator)this.GetEnumerator();
+				return GetEnumerator();
 			}
 		}
 
@@ -812,7 +812,7 @@ namespace WorldLabels
 
 			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() 
 			{
-				return (System.Collections.IEnumerator)this.GetEnumerator();
+				return GetEnumerator();
 			}
 		}
 
@@ -884,7 +884,7 @@ namespace WorldLabels
 
 			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() 
 			{
-				return (System.Collections.IEnumerator)this.GetEnumerator();
+				return GetEnumerator();
 			}
 		}
 
@@ -956,7 +956,7 @@ namespace WorldLabels
 
 			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() 
 			{
-				return (System.Collections.IEnumerator)this.GetEnumerator();
+				return GetEnumerator();
 			}
 		}
 
@@ -1029,7 +1029,7 @@ namespace WorldLabels
 
 			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() 
 			{
-				return (System.Collections.IEnumerator)this.GetEnumerator();
+				return GetEnumerator();
 			}
 		}
 
@@ -1102,7 +1102,7 @@ namespace WorldLabels
 
 			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() 
 			{
-				return (System.Collections.IEnumerator)this.GetEnumerator();
+				return GetEnumerator();
 			}
 		}
 
@@ -1174,7 +1174,7 @@ namespace WorldLabels
 
 			System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() 
 			{
-				return (System.Collections.IEnumerator)this.GetEnumerator();
+				return GetEnumerator();
 			}
 		}
 
